@@ -18,8 +18,9 @@ namespace SG42_Batch_Setup
 			LoadParameter("Param_Backup.txt");
 			
 			// The designer checks USB before this handler is attached, so no event fires while USB
-			// stays checked. Calling it here sets box visibility and the resource text.
-			if (IF_Usb.Checked==true) IF_Usb_CheckedChanged(sender,e);
+			// stays checked, and restoring TCP/IP runs it before TCP/IP is checked. Calling it here,
+			// whichever interface is checked, sets box visibility and the resource text.
+			IF_Usb_CheckedChanged(sender,e);
 		}
 
 		private void Form1_FormClosed(object sender, FormClosedEventArgs e)

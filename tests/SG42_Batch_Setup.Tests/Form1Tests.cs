@@ -90,6 +90,25 @@ namespace SG42_Batch_Setup.Tests
 		}
 
 		[Fact]
+		public void StartRestoresSavedTcpIpChoice()
+		{
+			Start();
+			Find<RadioButton>("IF_TcpIp").Checked = true;
+			Find<TextBox>("IPAddress").Text = "127.0.0.1";
+			Find<TextBox>("SendString").Text = "FREQ?";
+			Form.Close();
+			Form.Dispose();
+
+			Start();
+			Assert.True(Find<RadioButton>("IF_TcpIp").Checked);
+			Assert.Equal("127.0.0.1", Find<TextBox>("IPAddress").Text);
+			Assert.Equal("FREQ?", Find<TextBox>("SendString").Text);
+			Assert.True(Find<GroupBox>("IPAddressBox").Visible);
+			Assert.False(Find<GroupBox>("SerialNoBox").Visible);
+			Assert.Equal("TCPIP0::127.0.0.1::Instr", Find<TextBox>("SGResource").Text);
+		}
+
+		[Fact]
 		public void InterfaceChoiceSwitchesBoxesAndResource()
 		{
 			Start();
