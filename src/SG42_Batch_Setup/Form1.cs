@@ -78,13 +78,15 @@ namespace SG42_Batch_Setup
 
 			// コマンド送信(送信後、ResponseStringに結果を表示)
 
-			sg4200.WriteString(SendString.Text);
+			try {
+				sg4200.WriteString(SendString.Text);
 
-			// Only a command containing "?" is read back, since other commands send no reply.
-			if(SendString.Text.IndexOf("?") >= 0) ResponseStr.Text = sg4200.ReadString(1000);
-
-			// 切断
-			sg4200.Close();
+				// Only a command containing "?" is read back, since other commands send no reply.
+				if(SendString.Text.IndexOf("?") >= 0) ResponseStr.Text = sg4200.ReadString(1000);
+			} finally {
+				// 切断
+				sg4200.Close();
+			}
 		}
 
 		/// <summary>
@@ -167,11 +169,13 @@ namespace SG42_Batch_Setup
 
 			// "*idn?"問い合わせ送信後、ResponseStringに結果を表示
 
-			sg4200.WriteString("*IDN?");
-			ResponseStr.Text = sg4200.ReadString(1000);
-
-			// 切断
-			sg4200.Close();
+			try {
+				sg4200.WriteString("*IDN?");
+				ResponseStr.Text = sg4200.ReadString(1000);
+			} finally {
+				// 切断
+				sg4200.Close();
+			}
 		}
 	}
 }
